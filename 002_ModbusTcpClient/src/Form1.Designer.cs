@@ -1,0 +1,296 @@
+using System.Net.Sockets;
+
+namespace ModbusTcpClient
+{
+    partial class Form1
+    {
+        #region bit control stuff
+
+        private TcpClient myTcpClient;
+        private NetworkStream myStream;
+        #endregion
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+	private System.Windows.Forms.ToolTip controlToolTip;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Button ButtonConnect;
+        private System.Windows.Forms.NumericUpDown PortNum;
+        private System.Windows.Forms.Timer tmrGetStatus;
+        private System.Windows.Forms.Timer tmrRead;
+        private System.Windows.Forms.RadioButton radioButtonFHPPandFPC;
+        private System.Windows.Forms.RadioButton radioButtonFHPPonly;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.NumericUpDown numericPoll;
+        private System.Windows.Forms.Button buttonRead;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.CheckBox checkBoxPoll;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lbSCON;
+        private System.Windows.Forms.Label SCON_B7_OPM2;
+        private System.Windows.Forms.Label SCON_B6_OPM1;
+        private System.Windows.Forms.Label SCON_B5_FCT;
+        private System.Windows.Forms.Label SCON_B4_VLOAD;
+        private System.Windows.Forms.Label SCON_B3_Fault;
+        private System.Windows.Forms.Label SCON_B2_Warn;
+        private System.Windows.Forms.Label SCON_B1_OPEN;
+        private System.Windows.Forms.Label SCON_B0_Enabled;
+        private System.Windows.Forms.Label lbSPOS;
+        private System.Windows.Forms.Label SPOS_B7_Ref;
+        private System.Windows.Forms.Label SPOS_B6_Still;
+        private System.Windows.Forms.Label SPOS_B5_FolErr;
+        private System.Windows.Forms.Label SPOS_B4_Mov;
+        private System.Windows.Forms.Label SPOS_B3_Teach;
+        private System.Windows.Forms.Label SPOS_B2_MC;
+        private System.Windows.Forms.Label SPOS_B1_ACK;
+        private System.Windows.Forms.Label SPOS_B0_Halt;
+        private System.Windows.Forms.Label lbFHPPInByte3;
+        private System.Windows.Forms.Label SDIR_B7;
+        private System.Windows.Forms.Label SDIR_B6;
+        private System.Windows.Forms.Label SDIR_B5;
+        private System.Windows.Forms.Label SDIR_B4;
+        private System.Windows.Forms.Label SDIR_B3;
+        private System.Windows.Forms.Label SDIR_B2;
+        private System.Windows.Forms.Label SDIR_B1;
+        private System.Windows.Forms.Label SDIR_B0;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lbMBField3Received;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label lbTransactionIdentifierReceived;
+        private System.Windows.Forms.Label lbProtocolIdentifierReceived;
+        private System.Windows.Forms.Label lbFunctionCodeReceived;
+        private System.Windows.Forms.Label lbMBField3DataReceived;
+        private System.Windows.Forms.Label lbUnitIdentifierReceived;
+        private System.Windows.Forms.Label lbMessageLengthReceived;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label lbNumberOfBytesReceived;
+        private System.Windows.Forms.Label lbNumberOfPacketsReceived;
+        private System.Windows.Forms.GroupBox groupBoxFHPPIn;
+        private System.Windows.Forms.Label lbFHPPInByte4;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label lbNumberOfBytesSent;
+        private System.Windows.Forms.Label lbNumberOfPacketsSent;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label lbTransactionIdentifierSent;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label lbProtocolIdentifierSent;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label lbFunctionCodeSent;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label lbMBFieldFHPPDataSent;
+        private System.Windows.Forms.Label lbMBField1Sent;
+        private System.Windows.Forms.Label lbUnitIdentifierSent;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label lbMessageLengthSent;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label lbMBField5DataSent;
+        private System.Windows.Forms.Label lbMBField4DataSent;
+        private System.Windows.Forms.Label lbMBField3DataSent;
+        private System.Windows.Forms.Label lbMBField6Sent;
+        private System.Windows.Forms.Label lbMBField2DataSent;
+        private System.Windows.Forms.Label lbMBField1DataSent;
+        private System.Windows.Forms.Label lbMBField5Sent;
+        private System.Windows.Forms.Label lbMBField4Sent;
+        private System.Windows.Forms.Label lbMBField2Sent;
+        private System.Windows.Forms.Label lbMBField3Sent;
+        private System.Windows.Forms.Label RSB_B0;
+        private System.Windows.Forms.Label RSB_B1;
+        private System.Windows.Forms.Label RSB_B7;
+        private System.Windows.Forms.Label RSB_B6;
+        private System.Windows.Forms.Label RSB_B2;
+        private System.Windows.Forms.Label RSB_B5;
+        private System.Windows.Forms.Label RSB_B3;
+        private System.Windows.Forms.Label RSB_B4;
+        private System.Windows.Forms.Label lbFHPPInByte5to8;
+        private System.Windows.Forms.Label lbMBField1DataReceived;
+        private System.Windows.Forms.Label lbMBField1Received;
+        private System.Windows.Forms.ComboBox comboBoxFunctionCode;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.Label lbMBField2DataReceived;
+        private System.Windows.Forms.Label lbMBField2Received;
+        private System.Windows.Forms.ComboBox comboBoxReadDeviceIdCode;
+        private System.Windows.Forms.NumericUpDown numericTransactionIdentifier;
+        private System.Windows.Forms.Label lbFirstObjectID;
+        private System.Windows.Forms.Label lbReadDeviceIdCode;
+        private System.Windows.Forms.NumericUpDown numericFirstObjectID;
+        private System.Windows.Forms.Label lbTransactionIdentifier;
+        private System.Windows.Forms.CheckBox checkBoxIncTransactionIdent;
+        private System.Windows.Forms.TextBox IPTextBox;
+        private System.Windows.Forms.Label lbFPCInDataByte5to8;
+        private System.Windows.Forms.Label lbFPCInDataByte3to4;
+        private System.Windows.Forms.Label lbFPCInDataByte2;
+        private System.Windows.Forms.Label lbFPCInDataByte1;
+        private System.Windows.Forms.Label lbFPCInByte5to8;
+        private System.Windows.Forms.Label lbFPCInByte3to4;
+        private System.Windows.Forms.Label lbFPCInByte2;
+        private System.Windows.Forms.Label lbFPCInByte1;
+        private System.Windows.Forms.Label lbModbusDataSent;
+        private System.Windows.Forms.Label lbFPCS;
+        private System.Windows.Forms.Label lbFpcError;
+        private System.Windows.Forms.GroupBox groupBox_FHPP_Plus;
+        private System.Windows.Forms.RadioButton radioButton_FHPP_Plus_8_Bytes_Out;
+        private System.Windows.Forms.RadioButton radioButton_FHPP_Plus_0_Bytes_Out;
+        private System.Windows.Forms.CheckBox checkBox_FHPP_Plus;
+        private System.Windows.Forms.RadioButton radioButton_FHPP_Plus_16_Bytes_Out;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.RadioButton radioButton_FHPP_Plus_0_Bytes_In;
+        private System.Windows.Forms.RadioButton radioButton_FHPP_Plus_16_Bytes_In;
+        private System.Windows.Forms.RadioButton radioButton_FHPP_Plus_8_Bytes_In;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.RichTextBox TextBoxDataSent;
+        private System.Windows.Forms.Label lbFHPPplus_1;
+        private System.Windows.Forms.Label lbFPC_1;
+        private System.Windows.Forms.Label lbFHPP_1;
+        private System.Windows.Forms.Label lbMBFHPPplusDataSent;
+        private System.Windows.Forms.Label lbMBFPCDataSent;
+        private System.Windows.Forms.RadioButton radioButton_FHPP_Plus_24_Bytes_In;
+        private System.Windows.Forms.RadioButton radioButton_FHPP_Plus_24_Bytes_Out;
+        private System.Windows.Forms.RichTextBox TextBoxDataReceived;
+        private System.Windows.Forms.Label lbFHPPplus_in;
+        private System.Windows.Forms.Label lbFPC_in;
+        private System.Windows.Forms.Label lbFHPP_in;
+        private System.Windows.Forms.Label lbMBFHPPplusDataReceived;
+        private System.Windows.Forms.Label lbMBFPCDataReceived;
+        private System.Windows.Forms.Label lbMBFHPPDataReceived;
+        private System.Windows.Forms.Label lbDataIdentification;
+        private System.Windows.Forms.CheckBox cbCPOS_B5_Teach;
+        private System.Windows.Forms.CheckBox cbCDIR_B6;
+        private System.Windows.Forms.CheckBox cbCDIR_B7_Func;
+        private System.Windows.Forms.CheckBox cbCDIR_B5;
+        private System.Windows.Forms.CheckBox cbCPOS_B6_Clear;
+        private System.Windows.Forms.CheckBox cbCPOS_B4_JogN;
+        private System.Windows.Forms.CheckBox cbCPOS_B7_Res;
+        private System.Windows.Forms.CheckBox cbCDIR_B4;
+        private System.Windows.Forms.CheckBox cbCCON_B0_Enable;
+        private System.Windows.Forms.CheckBox cbCPOS_B3_JogP;
+        private System.Windows.Forms.CheckBox cbCCON_B1_Stop;
+        private System.Windows.Forms.CheckBox cbCDIR_B3;
+        private System.Windows.Forms.CheckBox cbCCON_B2_Brake;
+        private System.Windows.Forms.CheckBox cbCPOS_B2_Hom;
+        private System.Windows.Forms.CheckBox cbCCON_B3_Reset;
+        private System.Windows.Forms.CheckBox cbCDIR_B2_Com2;
+        private System.Windows.Forms.CheckBox cbCCON_B4;
+        private System.Windows.Forms.CheckBox cbCPOS_B1_Start;
+        private System.Windows.Forms.CheckBox cbCCON_B5_Lock;
+        private System.Windows.Forms.CheckBox cbCDIR_B1_Com1;
+        private System.Windows.Forms.CheckBox cbCCON_B6_OPM1;
+        private System.Windows.Forms.CheckBox cbCPOS_B0_Halt;
+        private System.Windows.Forms.CheckBox cbCCON_B7_OPM2;
+        private System.Windows.Forms.CheckBox cbCDIR_B0_Abs;
+        private System.Windows.Forms.Label lbCDIR;
+        private System.Windows.Forms.Label lbFHPPOutByte4;
+        private System.Windows.Forms.Label lbFHPPOutByte5to8;
+        private System.Windows.Forms.Label lbFPCByte1;
+        private System.Windows.Forms.Label lbCPOS;
+        private System.Windows.Forms.Label lbFPCByte2;
+        private System.Windows.Forms.NumericUpDown numericRecordSetNumber;
+        private System.Windows.Forms.Label lbFPCByte3to4;
+        private System.Windows.Forms.NumericUpDown numFPCByte2;
+        private System.Windows.Forms.Label lbFPCByte5to8;
+        private System.Windows.Forms.NumericUpDown numFPCByte3to4;
+        private System.Windows.Forms.NumericUpDown numFPCByte5to8;
+        private System.Windows.Forms.NumericUpDown numericFHPPOutByte4;
+        private System.Windows.Forms.NumericUpDown numericFHPPOutByte5to8;
+        private System.Windows.Forms.Label lbCCON;
+        private System.Windows.Forms.ComboBox comboBoxFPCByte1;
+        private System.Windows.Forms.GroupBox groupBoxFHPPOut;
+        private System.Windows.Forms.Label lbCCONy;
+        private System.Windows.Forms.NumericUpDown numericFHPPOutByte13to16;
+        private System.Windows.Forms.NumericUpDown numericFHPPOutByte12;
+        private System.Windows.Forms.NumericUpDown numericRecordSetNumberY;
+        private System.Windows.Forms.Label lbCPOSy;
+        private System.Windows.Forms.Label lbFHPPOutByte13to16;
+        private System.Windows.Forms.Label lbFHPPOutByte12;
+        private System.Windows.Forms.Label lbCDIRy;
+        private System.Windows.Forms.CheckBox cbCDIRy_B0_Abs;
+        private System.Windows.Forms.CheckBox cbCCONy_B7_OPM2;
+        private System.Windows.Forms.CheckBox cbCPOSy_B0_Halt;
+        private System.Windows.Forms.CheckBox cbCCONy_B6_OPM1;
+        private System.Windows.Forms.CheckBox cbCDIRy_B1_Com1;
+        private System.Windows.Forms.CheckBox cbCCONy_B5_Lock;
+        private System.Windows.Forms.CheckBox cbCPOSy_B1_Start;
+        private System.Windows.Forms.CheckBox cbCCONy_B4;
+        private System.Windows.Forms.CheckBox cbCDIRy_B2_Com2;
+        private System.Windows.Forms.CheckBox cbCCONy_B3_Reset;
+        private System.Windows.Forms.CheckBox cbCPOSy_B2_Hom;
+        private System.Windows.Forms.CheckBox cbCCONy_B2_Brake;
+        private System.Windows.Forms.CheckBox cbCDIRy_B3;
+        private System.Windows.Forms.CheckBox cbCCONy_B1_Stop;
+        private System.Windows.Forms.CheckBox cbCPOSy_B3_JogP;
+        private System.Windows.Forms.CheckBox cbCCONy_B0_Enable;
+        private System.Windows.Forms.CheckBox cbCDIRy_B4;
+        private System.Windows.Forms.CheckBox cbCPOSy_B7_Res;
+        private System.Windows.Forms.CheckBox cbCPOSy_B4_JogN;
+        private System.Windows.Forms.CheckBox cbCPOSy_B6_Clear;
+        private System.Windows.Forms.CheckBox cbCDIRy_B5;
+        private System.Windows.Forms.CheckBox cbCDIRy_B7_Func;
+        private System.Windows.Forms.CheckBox cbCDIRy_B6;
+        private System.Windows.Forms.CheckBox cbCPOSy_B5_Teach;
+        private System.Windows.Forms.GroupBox AxisX;
+        private System.Windows.Forms.GroupBox AxisY;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.Label SCONy_B6_OPM1;
+        private System.Windows.Forms.Label lbSCONy;
+        private System.Windows.Forms.Label SCONy_B7_OPM2;
+        private System.Windows.Forms.Label RSBy_B0;
+        private System.Windows.Forms.Label SDIRy_B0;
+        private System.Windows.Forms.Label lbSPOSy;
+        private System.Windows.Forms.Label SPOSy_B0_Halt;
+        private System.Windows.Forms.Label SPOSy_B7_Ref;
+        private System.Windows.Forms.Label SCONy_B0_Enabled;
+        private System.Windows.Forms.Label lbFHPPInByte13to16;
+        private System.Windows.Forms.Label lbFHPPInByte12;
+        private System.Windows.Forms.Label lbFHPPInByte11;
+        private System.Windows.Forms.Label RSBy_B1;
+        private System.Windows.Forms.Label SDIRy_B1;
+        private System.Windows.Forms.Label RSBy_B7;
+        private System.Windows.Forms.Label SDIRy_B7;
+        private System.Windows.Forms.Label SPOSy_B1_ACK;
+        private System.Windows.Forms.Label SPOSy_B6_Still;
+        private System.Windows.Forms.Label RSBy_B6;
+        private System.Windows.Forms.Label SCONy_B1_OPEN;
+        private System.Windows.Forms.Label RSBy_B2;
+        private System.Windows.Forms.Label SDIRy_B6;
+        private System.Windows.Forms.Label SDIRy_B2;
+        private System.Windows.Forms.Label SCONy_B5_FCT;
+        private System.Windows.Forms.Label SPOSy_B2_MC;
+        private System.Windows.Forms.Label SPOSy_B5_FolErr;
+        private System.Windows.Forms.Label RSBy_B5;
+        private System.Windows.Forms.Label SCONy_B2_Warn;
+        private System.Windows.Forms.Label RSBy_B3;
+        private System.Windows.Forms.Label SDIRy_B5;
+        private System.Windows.Forms.Label SDIRy_B3;
+        private System.Windows.Forms.Label SCONy_B4_VLOAD;
+        private System.Windows.Forms.Label SPOSy_B3_Teach;
+        private System.Windows.Forms.Label SPOSy_B4_Mov;
+        private System.Windows.Forms.Label RSBy_B4;
+        private System.Windows.Forms.Label SCONy_B3_Fault;
+        private System.Windows.Forms.Label SDIRy_B4;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private System.ComponentModel.IContainer components;
+        #endregion
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+
+namespace ModbusTcpClient
+{
+    /// <summary>
+    /// Holds the last RSB status byte; FvSetNewRSB must run before the flags mean anything, since
+    /// until then all are false.
+    /// </summary>
+    static class RSB
+    {
+        [Flags]
+        enum Bits : byte
+        {
+            None = 0,
+            RC1 = 0x01,  /* flag controller ready */
+            RCC = 0x02,  /* flag controller enabled */
+            B2 = 0x04,  /* reserved */
+            B3 = 0x08,  /* flag periphery error */
+            VLIM = 0x10,  /* Velocity limitation active */
+            XLIM = 0x20,  /* flag position limit reached */
+            B6 = 0x40,  /* flag logic voltage error */
+            FUNC = 0x80   /* flag function running */
+        }
+
+        public static bool RC1 = false;
+        public static bool RCC = false;
+        public static bool B2 = false;
+        public static bool B3 = false;
+        public static bool VLim = false;
+        public static bool XLim = false;
+        public static bool B6 = false;
+        public static bool Func = false;
+        public static byte ubRSB = 0;
+
+
+        //------------ FvSetNewRSB -----------------------------------------------
+        public static void FvSetNewRSB(byte rsb)
+        {
+
+            ubRSB = rsb;
+
+            RC1 = ((rsb & 0x01) == 0x01);
+            RCC = ((rsb & 0x02) == 0x02);
+            B2 = ((rsb & 0x04) == 0x04);
+            B3 = ((rsb & 0x08) == 0x08);
+            VLim = ((rsb & 0x10) == 0x10);
+            XLim = ((rsb & 0x20) == 0x20);
+            B6 = ((rsb & 0x40) == 0x40);
+            Func = ((rsb & 0x80) == 0x80);
+        }
+
+        //------------ FbGetRSB -----------------------------------------------
+        public static byte FbGetRSB()
+        {
+
+            return ubRSB;
+        }
+
+    }
+}
