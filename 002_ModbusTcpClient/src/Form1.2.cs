@@ -11,7 +11,6 @@ namespace ModbusTcpClient
 {
     public partial class Form1 : Form
     {
-        IContainer components = null;
         byte ubFpcFpcc = 0;
         byte[] bInBuffer = new byte[400];
         /// <summary>

@@ -1,4 +1,3 @@
-using OmronClass;
 using System;
 using System.Data;
 using System.Drawing;
@@ -239,10 +238,10 @@ namespace ModbusTcpClient
                 bOutBuffer[31] = (byte)((ushort)(numFPCByte3to4.Value) >> 8);
                 bOutBuffer[32] = (byte)((ushort)(numFPCByte3to4.Value) & 0x0FF);
                 // A 32-bit value sent high byte first across bytes 33-36.
-                bOutBuffer[33] = (byte)((uint)(numFPCByte5to8.Value) >> 24);
-                bOutBuffer[34] = (byte)((uint)(numFPCByte5to8.Value) >> 16);
-                bOutBuffer[35] = (byte)((uint)(numFPCByte5to8.Value) >> 8);
-                bOutBuffer[36] = (byte)((uint)(numFPCByte5to8.Value) & 0x0FF);
+                bOutBuffer[33] = (byte)((uint)(int)(numFPCByte5to8.Value) >> 24);
+                bOutBuffer[34] = (byte)((uint)(int)(numFPCByte5to8.Value) >> 16);
+                bOutBuffer[35] = (byte)((uint)(int)(numFPCByte5to8.Value) >> 8);
+                bOutBuffer[36] = (byte)((uint)(int)(numFPCByte5to8.Value) & 0x0FF);
             }
 
             FvDisplayModbusDataSent(bOutBuffer, outPacketLength);
@@ -1038,73 +1037,73 @@ namespace ModbusTcpClient
             }
         }
         /// <summary>
-        /// Reads the SDIRy flags and colours the SDIR_B0-B7 labels.
+        /// Reads the SDIRy flags and colours the SDIRy_B0-B7 labels.
         /// </summary>
         public void FvSetSdirYColor()
         {
             if (SDIRy.Abs == true)
             {
-                SDIR_B0.BackColor = Color.DeepSkyBlue;
+                SDIRy_B0.BackColor = Color.DeepSkyBlue;
             }
             else
             {
-                SDIR_B0.BackColor = Color.Transparent;
+                SDIRy_B0.BackColor = Color.Transparent;
             }
             if (SDIRy.Com1 == true)
             {
-                SDIR_B1.BackColor = Color.DeepSkyBlue;
+                SDIRy_B1.BackColor = Color.DeepSkyBlue;
             }
             else
             {
-                SDIR_B1.BackColor = Color.Transparent;
+                SDIRy_B1.BackColor = Color.Transparent;
             }
             if (SDIRy.Com2 == true)
             {
-                SDIR_B2.BackColor = Color.DeepSkyBlue;
+                SDIRy_B2.BackColor = Color.DeepSkyBlue;
             }
             else
             {
-                SDIR_B2.BackColor = Color.Transparent;
+                SDIRy_B2.BackColor = Color.Transparent;
             }
             if (SDIRy.Cont == true)
             {
-                SDIR_B3.BackColor = Color.DeepSkyBlue;
+                SDIRy_B3.BackColor = Color.DeepSkyBlue;
             }
             else
             {
-                SDIR_B3.BackColor = Color.Transparent;
+                SDIRy_B3.BackColor = Color.Transparent;
             }
             if (SDIRy.VLimRel == true)
             {
-                SDIR_B4.BackColor = Color.DeepSkyBlue;
+                SDIRy_B4.BackColor = Color.DeepSkyBlue;
             }
             else
             {
-                SDIR_B4.BackColor = Color.Transparent;
+                SDIRy_B4.BackColor = Color.Transparent;
             }
             if (SDIRy.XLim == true)
             {
-                SDIR_B5.BackColor = Color.DeepSkyBlue;
+                SDIRy_B5.BackColor = Color.DeepSkyBlue;
             }
             else
             {
-                SDIR_B5.BackColor = Color.Transparent;
+                SDIRy_B5.BackColor = Color.Transparent;
             }
             if (SDIRy.Fast == true)
             {
-                SDIR_B6.BackColor = Color.DeepSkyBlue;
+                SDIRy_B6.BackColor = Color.DeepSkyBlue;
             }
             else
             {
-                SDIR_B6.BackColor = Color.Transparent;
+                SDIRy_B6.BackColor = Color.Transparent;
             }
             if (SDIRy.Func == true)
             {
-                SDIR_B7.BackColor = Color.DeepSkyBlue;
+                SDIRy_B7.BackColor = Color.DeepSkyBlue;
             }
             else
             {
-                SDIR_B7.BackColor = Color.Transparent;
+                SDIRy_B7.BackColor = Color.Transparent;
             }
         }
         /// <summary>
