@@ -96,7 +96,7 @@ namespace ModbusDevice
             return start + quantity > Registers.Length ? (byte)0x02 : (byte)0;
         }
 
-        public byte[] Answer(byte[] pdu)
+        byte[] Answer(byte[] pdu)
         {
             if (pdu.Length == 0) return Exception(0, 0x01);
             byte function = pdu[0];
