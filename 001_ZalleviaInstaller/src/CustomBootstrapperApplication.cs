@@ -62,9 +62,9 @@ namespace Zallevia.Installer
             }
             
 
-            // In silent mode no message loop is started, so Quit runs as soon as the planned
-            // action has been requested.
-            if (!Model.IsSilentInstallation)
+            // A silent run that has planned an action keeps the message loop running until
+            // OnApplyComplete ends it; a silent run with nothing planned quits at once.
+            if (!Model.IsSilentInstallation || Model.PlannedAction != LaunchAction.Unknown)
                 Dispatcher.Run();
             
             Engine.Quit(Model.FinalResult);
@@ -102,6 +102,14 @@ namespace Zallevia.Installer
             {
                 if (Model.BootstrapperApplication.Command.Relation == RelationType.Upgrade)
                     Dispatcher.InvokeShutdown();
+            }
+
+            // A silent run has no finish page: the apply status becomes the exit code, and the
+            // message loop is ended so that Run reaches Engine.Quit.
+            if (Model.IsSilentInstallation)
+            {
+                Model.FinalResult = args.Status;
+                Dispatcher.InvokeShutdown();
             }
 
             if (args.Status != 0)

@@ -276,9 +276,12 @@ namespace ModbusTcpClient
                 {
                     // The loop runs until the 7-byte MBAP header is complete, because one Read may
                     // return fewer bytes than asked. A read timeout or a closed socket lands in
-                    // the catch and reports 0. If Read returns 0 before the header is complete,
-                    // nrOfRecBytes stops growing.
-                    nrOfRecBytes += myStream.Read(bInBuffer, nrOfRecBytes, bInBuffer.Length - nrOfRecBytes);
+                    // the catch and reports 0. Read returns 0 once the device has closed the
+                    // connection, and that reports 0 as well.
+                    int nrOfReadBytes = myStream.Read(bInBuffer, nrOfRecBytes, bInBuffer.Length - nrOfRecBytes);
+                    if (nrOfReadBytes == 0)
+                        return 0;
+                    nrOfRecBytes += nrOfReadBytes;
                 }
             }
             catch
@@ -298,7 +301,10 @@ namespace ModbusTcpClient
                 // lengthOfPacket if the stream already holds more data.
                 while (nrOfRecBytes < lengthOfPacket)
                 {
-                    nrOfRecBytes += myStream.Read(bInBuffer, nrOfRecBytes, bInBuffer.Length - nrOfRecBytes);
+                    int nrOfReadBytes = myStream.Read(bInBuffer, nrOfRecBytes, bInBuffer.Length - nrOfRecBytes);
+                    if (nrOfReadBytes == 0)
+                        return 0;
+                    nrOfRecBytes += nrOfReadBytes;
                 }
             }
             catch
@@ -546,14 +552,14 @@ namespace ModbusTcpClient
             // send a data packet
             try
             {
-                // If the write fails, the connection is closed, but the code below still runs. It
-                // counts a sent packet and then tries to read from the closed stream.
+                // If the write fails, the connection is closed and nothing is counted or read.
                 myStream.Write(bOutBuffer, 0, length);
             }
             catch (Exception ex)
             {
                 FvStopAndCloseConnection();
                 MessageBox.Show(ex.Message, ex.Source);
+                return;
             }
 
             // increment counter for sent packets and bytes
@@ -750,7 +756,7 @@ namespace ModbusTcpClient
             }
             else
             {
-                ubReadByteCount      = 16;
+                ubReadByteCount      = 12;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_8_Bytes_In.Checked == true))
@@ -761,6 +767,11 @@ namespace ModbusTcpClient
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_16_Bytes_In.Checked == true))
             {
                 ubReadByteCount   += 8;
+            }
+
+            if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_24_Bytes_In.Checked == true))
+            {
+                ubReadByteCount   += 12;
             }
 
            // length of datagram
@@ -795,6 +806,7 @@ namespace ModbusTcpClient
             {
                 FvStopAndCloseConnection();
                 MessageBox.Show(ex.Message, ex.Source);
+                return;
             }
 
             // increment counter for sent packets and bytes

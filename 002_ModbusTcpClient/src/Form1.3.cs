@@ -39,10 +39,11 @@ namespace ModbusTcpClient
             {
                 FvStopAndCloseConnection();
                 MessageBox.Show(err.Message, err.Source);
+                return;
             }
 
-            // The counters and the coloured display below show what was put into the buffer,
-            // whether or not the write got through.
+            // The counters and the coloured display below show what was put into the buffer once
+            // the write got through.
             numberOfPacketsSent++;
             lbNumberOfPacketsSent.Text = numberOfPacketsSent.ToString();
             lbNumberOfBytesSent.Text = outPacketLength.ToString();
@@ -142,7 +143,7 @@ namespace ModbusTcpClient
                 FHPP_data_length += 8;
                 FHPP_data_length_with_message_length_and_byte_count += 16;
             }
-            if (checkBox_FHPP_Plus.Checked == true && radioButton_FHPP_Plus_24_Bytes_In.Checked == true)
+            if (checkBox_FHPP_Plus.Checked == true && radioButton_FHPP_Plus_24_Bytes_Out.Checked == true)
             {
                 FHPP_data_length += 12;
                 FHPP_data_length_with_message_length_and_byte_count += 24;
@@ -253,6 +254,7 @@ namespace ModbusTcpClient
             {
                 FvStopAndCloseConnection();
                 MessageBox.Show(err.Message, err.Source);
+                return;
             }
 
             numberOfPacketsSent++;
@@ -396,6 +398,7 @@ namespace ModbusTcpClient
             {
                 FvStopAndCloseConnection();
                 MessageBox.Show(err.Message, err.Source);
+                return;
             }
 
             numberOfPacketsSent++;
@@ -411,8 +414,8 @@ namespace ModbusTcpClient
             S = bOutBuffer[4].ToString("X2") + " " + bOutBuffer[5].ToString("X2") + " ";
             AddText(TextBoxDataSent, S, FarbeMessageLengthSent);
             lbUnitIdentifierSent.Text = "0x" + bOutBuffer[6].ToString("X2");
-            // The unit identifier is put in its label but not appended to the sent-data box, so
-            // that box has no byte 6 for this request.
+            S = bOutBuffer[6].ToString("X2") + " ";
+            AddText(TextBoxDataSent, S, FarbeUnitIdentifierSent);
             lbFunctionCodeSent.Text = "0x" + bOutBuffer[7].ToString("X2");
             S = bOutBuffer[7].ToString("X2") + " ";
             AddText(TextBoxDataSent, S, FarbeFunctionCodeSent);

@@ -75,8 +75,8 @@ namespace ModbusTcpClient
                 lbMBField3DataReceived.Visible = false;
                 lbFHPP_in.Visible = true;
                 lbMBFHPPDataReceived.Visible = true;
-                lbFPC_in.Visible = true;
-                lbMBFPCDataReceived.Visible = true;
+                lbFPC_in.Visible = radioButtonFHPPandFPC.Checked;
+                lbMBFPCDataReceived.Visible = radioButtonFHPPandFPC.Checked;
                 lbDataIdentification.Visible = false;
             }
 
@@ -163,8 +163,8 @@ namespace ModbusTcpClient
                 lbMBField5DataSent.Visible = false;
                 lbFHPP_1.Visible = true;
                 lbMBFieldFHPPDataSent.Visible = true;
-                lbFPC_1.Visible = true;
-                lbMBFPCDataSent.Visible = true;
+                lbFPC_1.Visible = radioButtonFHPPandFPC.Checked;
+                lbMBFPCDataSent.Visible = radioButtonFHPPandFPC.Checked;
                 lbMBField1Received.Text = "Start Address:";
                 lbMBField1DataReceived.Location = new Point(lbMBField1Received.Size.Width + 12, lbMBField1DataReceived.Location.Y);
                 lbMBField2Received.Text = "Quantity of Registers:";
@@ -221,8 +221,8 @@ namespace ModbusTcpClient
                 lbMBField5DataSent.Visible = true;
                 lbFHPP_1.Visible = true;
                 lbMBFieldFHPPDataSent.Visible = true;
-                lbFPC_1.Visible = true;
-                lbMBFPCDataSent.Visible = true;
+                lbFPC_1.Visible = radioButtonFHPPandFPC.Checked;
+                lbMBFPCDataSent.Visible = radioButtonFHPPandFPC.Checked;
                 lbMBField1Received.Text = "Byte Count:";
                 lbMBField1DataReceived.Location = new Point(lbMBField1Received.Size.Width + 12, lbMBField1DataReceived.Location.Y);
                 lbMBField1Received.Visible = true;
@@ -233,8 +233,8 @@ namespace ModbusTcpClient
                 lbMBField3DataReceived.Visible = false;
                 lbFHPP_in.Visible = true;
                 lbMBFHPPDataReceived.Visible = true;
-                lbFPC_in.Visible = true;
-                lbMBFPCDataReceived.Visible = true;
+                lbFPC_in.Visible = radioButtonFHPPandFPC.Checked;
+                lbMBFPCDataReceived.Visible = radioButtonFHPPandFPC.Checked;
                 lbDataIdentification.Visible = false;
             }
 
@@ -359,10 +359,11 @@ namespace ModbusTcpClient
                 lbFPCInDataByte5to8.Visible = true;
                 lbFPCS.Visible = true;
                 lbFpcError.Visible = true;
-                lbMBFPCDataSent.Visible = true;
-                lbFPC_1.Visible = true;
-                lbMBFPCDataReceived.Visible = true;
-                lbFPC_in.Visible = true;
+                // The sent FPC row belongs to 0x10 and 0x17, the received one to 0x03 and 0x17.
+                lbMBFPCDataSent.Visible = comboBoxFunctionCodeIndex == 2 || comboBoxFunctionCodeIndex == 3;
+                lbFPC_1.Visible = comboBoxFunctionCodeIndex == 2 || comboBoxFunctionCodeIndex == 3;
+                lbMBFPCDataReceived.Visible = comboBoxFunctionCodeIndex == 0 || comboBoxFunctionCodeIndex == 3;
+                lbFPC_in.Visible = comboBoxFunctionCodeIndex == 0 || comboBoxFunctionCodeIndex == 3;
 
             }
             else

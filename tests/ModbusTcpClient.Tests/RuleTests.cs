@@ -1,4 +1,9 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -76,6 +81,49 @@ namespace ModbusTcpClient.Tests
                 ui.Do(() => ui.Get<CheckBox>("checkBox_FHPP_Plus").CheckState = CheckState.Unchecked);
                 Assert.All(sizes, n => Assert.False(ui.Read(() => Radio(n).Enabled), n));
             }
+        }
+
+        // The quantity of registers asked for: FHPP 8, FPC 4 more, FHPP+ 24 bytes 12 more.
+        [Theory]
+        [InlineData(0, true, null, "0x000C")]
+        [InlineData(0, false, "radioButton_FHPP_Plus_24_Bytes_In", "0x0014")]
+        [InlineData(2, false, "radioButton_FHPP_Plus_24_Bytes_Out", "0x0014")]
+        public void RequestsAskForTheSelectedProcessData(int function, bool fpc, string fhppPlus, string quantity)
+        {
+            using (var ui = new Ui())
+            {
+                ui.Connect();
+                ui.Do(() =>
+                {
+                    ui.Get<RadioButton>("radioButtonFHPPandFPC").Checked = fpc;
+                    ui.Get<CheckBox>("checkBox_FHPP_Plus").Checked = fhppPlus != null;
+                    if (fhppPlus != null) ui.Get<RadioButton>(fhppPlus).Checked = true;
+                });
+                ui.Send(function);
+                Assert.Equal(quantity, ui.Text("lbMBField2DataSent"));
+            }
+        }
+
+        [Fact]
+        public void AConnectionClosedByTheDeviceEndsTheWaitForAReply()
+        {
+            var device = new TcpListener(IPAddress.Loopback, 0);
+            device.Start();
+            using (var ui = new Ui())
+            {
+                ui.Connect(((IPEndPoint)device.LocalEndpoint).Port);
+                using (var link = device.AcceptTcpClient())
+                {
+                    link.Client.Shutdown(SocketShutdown.Send);
+                    var sent = ui.Form.BeginInvoke((Action)(() => ui.Get<Button>("buttonRead").PerformClick()));
+                    bool ended = sent.AsyncWaitHandle.WaitOne(5000);
+                    // A window still waiting is freed by closing its stream, so that the test ends.
+                    if (!ended) ((Stream)typeof(Form1).GetField("myStream", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ui.Form)).Close();
+                    Assert.True(ended, "the window still waits for a reply");
+                    Assert.Equal("0", ui.Text("lbNumberOfBytesReceived"));
+                }
+            }
+            device.Stop();
         }
 
         [Fact]

@@ -44,12 +44,12 @@ namespace ModbusTcpClient.Tests
         public void Check(string name, bool value = true) =>
             Do(() => Get<CheckBox>(name).CheckState = value ? CheckState.Checked : CheckState.Unchecked);
 
-        public void Connect()
+        public void Connect(int? port = null)
         {
             Do(() =>
             {
                 Get<TextBox>("IPTextBox").Text = "127.0.0.1";
-                Get<NumericUpDown>("PortNum").Value = Device.Port;
+                Get<NumericUpDown>("PortNum").Value = port ?? Device.Port;
                 Get<Button>("ButtonConnect").PerformClick();
             });
         }

@@ -137,6 +137,7 @@ namespace Zallevia.Installer.ViewModels
                     // later uses its folder as the working directory.
                     _model.InstallDirectory = Directory.GetParent(_fileName).FullName;
                     _model.LogMessage("Registry entry for file found: " + _fileName);
+                    registryKey.Close();
                 }    
             }
         }

@@ -52,10 +52,14 @@ namespace Zallevia.Installer.ViewModels
             set
             {
                 // Lower values are ignored, so the bar never moves backwards when phases report
-                // out of step.
-                if (_progress > value)
-                    return;
-                _progress = value;
+                // out of step. The check and the set happen under one lock, because the engine
+                // threads and the timer all write here.
+                lock (this)
+                {
+                    if (_progress > value)
+                        return;
+                    _progress = value;
+                }
                 OnPropertyChanged("Progress");
             }
         }
@@ -141,6 +145,13 @@ namespace Zallevia.Installer.ViewModels
             int tmpProgress = 0;
             timer.Tick += (sender, args) =>
             {
+                // Once setup has finished or is being cancelled the bar no longer moves, so the
+                // timer stops and releases this view model.
+                if (_model.SetupFailed() || _model.CurrentInstallState == InstallState.Complete)
+                {
+                    timer.Stop();
+                    return;
+                }
                 // Simulated progress runs only while the bundle is elevated and stops once either
                 // counter reaches 50, leaving the upper half to real progress.
                 if (_model.GetBurnVariable("WixBundleElevated") == "1" && tmpProgress < 50 && Progress < 50)
