@@ -39,14 +39,14 @@ namespace ModbusTcpClient
         {
             byte ubCCON = 0;
 
-            if (Enable) ubCCON |= 0x01;
-            if (Stop) ubCCON |= 0x02;
-            if (Brake) ubCCON |= 0x04;
-            if (Reset) ubCCON |= 0x08;
-            if (Res) ubCCON |= 0x10;
-            if (Lock) ubCCON |= 0x20;
-            if (OPM1) ubCCON |= 0x40;
-            if (OPM2) ubCCON |= 0x80;
+            if (Enable) ubCCON |= (byte)Bits.ENABLE;
+            if (Stop) ubCCON |= (byte)Bits.STOP;
+            if (Brake) ubCCON |= (byte)Bits.BRAKE;
+            if (Reset) ubCCON |= (byte)Bits.RESET;
+            if (Res) ubCCON |= (byte)Bits.RES;
+            if (Lock) ubCCON |= (byte)Bits.LOCK;
+            if (OPM1) ubCCON |= (byte)Bits.OPM1;
+            if (OPM2) ubCCON |= (byte)Bits.OPM2;
 
             return ubCCON;
         }

@@ -38,14 +38,14 @@ namespace ModbusTcpClient
         {
             byte ubCDIR = 0;
 
-            if (Abs) ubCDIR |= 0x01;
-            if (Com1) ubCDIR |= 0x02;
-            if (Com2) ubCDIR |= 0x04;
-            if (B3) ubCDIR |= 0x08;
-            if (B4) ubCDIR |= 0x10;
-            if (B5) ubCDIR |= 0x20;
-            if (B6) ubCDIR |= 0x40;
-            if (Func) ubCDIR |= 0x80;
+            if (Abs) ubCDIR |= (byte)Bits.ABS;
+            if (Com1) ubCDIR |= (byte)Bits.COM1;
+            if (Com2) ubCDIR |= (byte)Bits.COM2;
+            if (B3) ubCDIR |= (byte)Bits.B3;
+            if (B4) ubCDIR |= (byte)Bits.B4;
+            if (B5) ubCDIR |= (byte)Bits.B5;
+            if (B6) ubCDIR |= (byte)Bits.B6;
+            if (Func) ubCDIR |= (byte)Bits.FUNC;
 
             return ubCDIR;
         }

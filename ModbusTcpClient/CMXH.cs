@@ -9,25 +9,25 @@ namespace ModbusTcpClient
     /// </summary>
     static class SCONy
     {
-        public static void FvSetNewSCON(byte spos)
+        public static void FvSetNewSCON(byte scon)
         {
             // The raw byte is kept alongside the flags; setting a flag field later does not update
             // ubSCON, so only FbGetSCON reflects such changes.
-            ubSCON = spos;
-            Enabled = (spos & 1) == 1;
-            OPEN = (spos & 2) == 2;
-            Warn = (spos & 4) == 4;
-            Fault = (spos & 8) == 8;
-            VLoad = (spos & 16) == 16;
-            FCT = (spos & 32) == 32;
+            ubSCON = scon;
+            Enabled = (scon & (byte)Bits.ENABLED) == (byte)Bits.ENABLED;
+            OPEN = (scon & (byte)Bits.OPEN) == (byte)Bits.OPEN;
+            Warn = (scon & (byte)Bits.WARN) == (byte)Bits.WARN;
+            Fault = (scon & (byte)Bits.FAULT) == (byte)Bits.FAULT;
+            VLoad = (scon & (byte)Bits.VLOAD) == (byte)Bits.VLOAD;
+            FCT = (scon & (byte)Bits.FCT) == (byte)Bits.FCT;
             // OPM1 and OPM2 are the top two bits; together they give the operating mode that
             // FbGetOPM returns.
-            OPM1 = (spos & 64) == 64;
-            OPM2 = (spos & 128) == 128;
+            OPM1 = (scon & (byte)Bits.OPM1) == (byte)Bits.OPM1;
+            OPM2 = (scon & (byte)Bits.OPM2) == (byte)Bits.OPM2;
         }
         public static byte FbGetSCON()
         {
-            byte ret = (byte)0;
+            byte ret = 0;
             if (Enabled == true) ret |= (byte)Bits.ENABLED;
             if (OPEN == true) ret |= (byte)Bits.OPEN;
             if (Warn == true) ret |= (byte)Bits.WARN;
@@ -45,9 +45,9 @@ namespace ModbusTcpClient
         /// </summary>
         public static byte FbGetOPM()
         {
-            byte ret = (byte)0;
-            if (OPM1 == true) ret |= (byte)0x01;
-            if (OPM2 == true) ret |= (byte)0x02;
+            byte ret = 0;
+            if (OPM1 == true) ret |= 0x01;
+            if (OPM2 == true) ret |= 0x02;
             return ret;
         }
         public static bool Enabled = false;
@@ -59,10 +59,6 @@ namespace ModbusTcpClient
         public static bool OPM1 = false;
         public static bool OPM2 = false;
         public static byte ubSCON = 0;
-        /// <summary>
-        /// Bit positions must match the shifts in FvSetNewSCON; reordering one without the other
-        /// breaks the round trip.
-        /// </summary>
         [Flags]
         private enum Bits
         {
@@ -87,7 +83,7 @@ namespace ModbusTcpClient
     {
         public static byte FbGetCPOS()
         {
-            byte ret = (byte)0;
+            byte ret = 0;
             if (Halt == true) ret |= (byte)Bits.HALT;
             if (Start == true) ret |= (byte)Bits.START;
             if (Hom == true) ret |= (byte)Bits.HOM;
@@ -132,7 +128,7 @@ namespace ModbusTcpClient
     {
         public static byte FbGetCPOS()
         {
-            byte ret = (byte)0;
+            byte ret = 0;
             if (Halt == true) ret |= (byte)Bits.HALT;
             if (Start == true) ret |= (byte)Bits.START;
             if (Hom == true) ret |= (byte)Bits.HOM;

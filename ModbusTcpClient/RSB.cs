@@ -39,14 +39,14 @@ namespace ModbusTcpClient
 
             ubRSB = rsb;
 
-            RC1 = ((rsb & 0x01) == 0x01);
-            RCC = ((rsb & 0x02) == 0x02);
-            B2 = ((rsb & 0x04) == 0x04);
-            B3 = ((rsb & 0x08) == 0x08);
-            VLim = ((rsb & 0x10) == 0x10);
-            XLim = ((rsb & 0x20) == 0x20);
-            B6 = ((rsb & 0x40) == 0x40);
-            Func = ((rsb & 0x80) == 0x80);
+            RC1 = ((rsb & (byte)Bits.RC1) == (byte)Bits.RC1);
+            RCC = ((rsb & (byte)Bits.RCC) == (byte)Bits.RCC);
+            B2 = ((rsb & (byte)Bits.B2) == (byte)Bits.B2);
+            B3 = ((rsb & (byte)Bits.B3) == (byte)Bits.B3);
+            VLim = ((rsb & (byte)Bits.VLIM) == (byte)Bits.VLIM);
+            XLim = ((rsb & (byte)Bits.XLIM) == (byte)Bits.XLIM);
+            B6 = ((rsb & (byte)Bits.B6) == (byte)Bits.B6);
+            Func = ((rsb & (byte)Bits.FUNC) == (byte)Bits.FUNC);
         }
 
         //------------ FbGetRSB -----------------------------------------------

@@ -35,17 +35,17 @@ namespace ModbusTcpClient
         /// Each flag is taken from its own bit, so passing 0 clears them all and 0xFF sets them
         /// all.
         /// </summary>
-        public static void FvSetNewSCON(byte spos)
+        public static void FvSetNewSCON(byte scon)
         {
-            ubSCON = spos;
-            Enabled = (spos & (byte)Bits.ENABLED) == (byte)Bits.ENABLED;
-            OPEN = (spos & (byte)Bits.OPEN) == (byte)Bits.OPEN;
-            Warn = (spos & (byte)Bits.WARN) == (byte)Bits.WARN;
-            Fault = (spos & (byte)Bits.FAULT) == (byte)Bits.FAULT;
-            VLoad = (spos & (byte)Bits.VLOAD) == (byte)Bits.VLOAD;
-            FCT = (spos & (byte)Bits.FCT) == (byte)Bits.FCT;
-            OPM1 = (spos & (byte)Bits.OPM1) == (byte)Bits.OPM1;
-            OPM2 = (spos & (byte)Bits.OPM2) == (byte)Bits.OPM2;
+            ubSCON = scon;
+            Enabled = (scon & (byte)Bits.ENABLED) == (byte)Bits.ENABLED;
+            OPEN = (scon & (byte)Bits.OPEN) == (byte)Bits.OPEN;
+            Warn = (scon & (byte)Bits.WARN) == (byte)Bits.WARN;
+            Fault = (scon & (byte)Bits.FAULT) == (byte)Bits.FAULT;
+            VLoad = (scon & (byte)Bits.VLOAD) == (byte)Bits.VLOAD;
+            FCT = (scon & (byte)Bits.FCT) == (byte)Bits.FCT;
+            OPM1 = (scon & (byte)Bits.OPM1) == (byte)Bits.OPM1;
+            OPM2 = (scon & (byte)Bits.OPM2) == (byte)Bits.OPM2;
         }
 
         /// <summary>

@@ -37,14 +37,14 @@ namespace ModbusTcpClient
 
             ubSDIR = sdir;
 
-            Abs = ((sdir & 0x01) == 0x01);
-            Com1 = ((sdir & 0x02) == 0x02);
-            Com2 = ((sdir & 0x04) == 0x04);
-            Cont = ((sdir & 0x08) == 0x08);
-            VLimRel = ((sdir & 0x10) == 0x10);
-            XLim = ((sdir & 0x20) == 0x20);
-            Fast = ((sdir & 0x40) == 0x40);
-            Func = ((sdir & 0x80) == 0x80);
+            Abs = ((sdir & (byte)Bits.ABS) == (byte)Bits.ABS);
+            Com1 = ((sdir & (byte)Bits.COM1) == (byte)Bits.COM1);
+            Com2 = ((sdir & (byte)Bits.COM2) == (byte)Bits.COM2);
+            Cont = ((sdir & (byte)Bits.CONT) == (byte)Bits.CONT);
+            VLimRel = ((sdir & (byte)Bits.VLIM_REL) == (byte)Bits.VLIM_REL);
+            XLim = ((sdir & (byte)Bits.XLIM) == (byte)Bits.XLIM);
+            Fast = ((sdir & (byte)Bits.FAST) == (byte)Bits.FAST);
+            Func = ((sdir & (byte)Bits.FUNC) == (byte)Bits.FUNC);
         }
 
 
