@@ -95,7 +95,7 @@ namespace ModbusTcpClient
         }
 
         // Open TCP connection or close if it is open
-        private void button1_Click(object sender, EventArgs e)
+        private void ButtonConnect_Click(object sender, EventArgs e)
         {
             if (ButtonConnect.Text == "Connect")        // Connect
             {
@@ -272,7 +272,7 @@ namespace ModbusTcpClient
             // modbus tcp header is 7 byte long
             try
             {              
-                while (nrOfRecBytes < 7)
+                while (nrOfRecBytes < iModbusHeaderLength)
                 {
                     // The loop runs until the 7-byte MBAP header is complete, because one Read may
                     // return fewer bytes than asked. A read timeout or a closed socket lands in
@@ -290,7 +290,7 @@ namespace ModbusTcpClient
             }
 
             // the length of the packet is now calculated from the received data in byte 4 and byte 5
-            int lengthOfPacket = 6 + bInBuffer[4] * 256 + bInBuffer[5];
+            int lengthOfPacket = 6 + bInBuffer[iPositionLengthFieldUpperByte] * 256 + bInBuffer[iPositionLengthFieldLowerByte];
 
             // the complete packet will be read until all data bytes are received until the complete packet,
             // or a read timeout occur
@@ -324,8 +324,8 @@ namespace ModbusTcpClient
         private void FvSetTransactionIdentifier()
         {
             // TransactionIdentifier
-            bOutBuffer[0] = (byte)((ushort)numericTransactionIdentifier.Value >> 8);
-            bOutBuffer[1] = (byte)((ushort)numericTransactionIdentifier.Value & 0xFF);
+            bOutBuffer[iPositionTransactionIdentifierUpperByte] = (byte)((ushort)numericTransactionIdentifier.Value >> 8);
+            bOutBuffer[iPositionTransactionIdentifierLowerByte] = (byte)((ushort)numericTransactionIdentifier.Value & 0xFF);
 
             // Increment Transaction Identifier
             if (checkBoxIncTransactionIdent.Checked == true)
@@ -347,71 +347,71 @@ namespace ModbusTcpClient
         /////////////////////////////////////////////////////////////////////////////////
         private void FvReadAndWriteMultipleRegisters0x17()
         {
-            // Counts with the In suffix go into the Quantity to Read field, and the others go into
-            // Quantity to Write and the byte count.
+            // The register counts go into the Quantity to Read and Quantity to Write fields, and
+            // the write byte count into the byte count.
+            byte ubWriteRegisterCount;                          // number of registers to write
             byte ubWriteByteCount;                              // number of bytes to write
+            byte ubReadRegisterCount;                           // number of registers to read
             byte ubReadByteCount;                               // number of bytes to read
-            byte ubWriteByteCountIn;                            // number of bytes to write
-            byte ubReadByteCountIn;                             // number of bytes to read
 
             // FHPP only
             if (radioButtonFHPPonly.Checked == true)
             {
-                ubWriteByteCount     = 8;
+                ubWriteRegisterCount = 8;
+                ubWriteByteCount     = 16;
+                ubReadRegisterCount  = 8;
                 ubReadByteCount      = 16;
-                ubWriteByteCountIn   = 8;
-                ubReadByteCountIn    = 16;
             }
             else
             {
-                ubWriteByteCount     = 12;
+                ubWriteRegisterCount = 12;
+                ubWriteByteCount     = 24;
+                ubReadRegisterCount  = 12;
                 ubReadByteCount      = 24;
-                ubWriteByteCountIn   = 12;
-                ubReadByteCountIn    = 24;
             }
 
             // FHPP+ adds 4, 8 or 12 registers (twice that in bytes) to the output side.
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_8_Bytes_Out.Checked == true))
             {
-                ubWriteByteCount     += 4;
-                ubReadByteCount      += 8;
+                ubWriteRegisterCount += 4;
+                ubWriteByteCount     += 8;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_16_Bytes_Out.Checked == true))
             {
-                ubWriteByteCount     += 8;
-                ubReadByteCount      += 16;
+                ubWriteRegisterCount += 8;
+                ubWriteByteCount     += 16;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_24_Bytes_Out.Checked == true))
             {
-                ubWriteByteCount     += 12;
-                ubReadByteCount      += 24;
+                ubWriteRegisterCount += 12;
+                ubWriteByteCount     += 24;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_8_Bytes_In.Checked == true))
             {
-                ubWriteByteCountIn   += 4;
-                ubReadByteCountIn    += 8;
+                ubReadRegisterCount  += 4;
+                ubReadByteCount      += 8;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_16_Bytes_In.Checked == true))
             {
-                ubWriteByteCountIn   += 8;
-                ubReadByteCountIn    += 16;
+                ubReadRegisterCount  += 8;
+                ubReadByteCount      += 16;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_24_Bytes_In.Checked == true))
             {
-                ubWriteByteCountIn   += 12;
-                ubReadByteCountIn    += 24;
+                ubReadRegisterCount  += 12;
+                ubReadByteCount      += 24;
             }
 
 
             uint ulTemp;
 
             // length of datagram
-            int length = 6 + 11 + ubReadByteCount;
+            int length = 6 + 11 + ubWriteByteCount;
 
             // length i.e. number of subsequent bytes in this datagram. 
             // It is 6 bytes smaller than the entire datagram
@@ -419,18 +419,18 @@ namespace ModbusTcpClient
 
             // set MBAP header:         
             // HEADER
-            bOutBuffer[5]  = (byte)len1;      // Length of Data = (Wert -6 aus Lenght-Byte)
+            bOutBuffer[iPositionLengthFieldLowerByte] = (byte)len1; // Length of Data = (Wert -6 aus Lenght-Byte)
             // Function Code
-            bOutBuffer[7]  = 0x17;                              // function number 23 for Read/Write Multiple Registers
+            bOutBuffer[iPositionFunctionCode] = 0x17;          // function number 23 for Read/Write Multiple Registers
             // Read Starting Address
             bOutBuffer[8]  = 0x00;
             bOutBuffer[9]  = 0x00;
             // Quantity to Read
             bOutBuffer[10] = 0x00;
-            // The Quantity to Read field takes ubWriteByteCountIn. This is the count of 16-bit
+            // The Quantity to Read field takes ubReadRegisterCount. This is the count of 16-bit
             // registers, which is half the matching byte count, for example 8 registers for 16
             // bytes.
-            bOutBuffer[11] = ubWriteByteCountIn;
+            bOutBuffer[11] = ubReadRegisterCount;
             // Write Starting Address
             bOutBuffer[12] = 0x00;
             bOutBuffer[13] = 0x00;
@@ -438,9 +438,9 @@ namespace ModbusTcpClient
             bOutBuffer[14] = 0x00;
             // Quantity to Write is likewise in registers, for example 8 registers, which is half
             // of the 16 data bytes given in byte 16.
-            bOutBuffer[15] = (byte)ubWriteByteCount;
+            bOutBuffer[15] = ubWriteRegisterCount;
             // Lenght of Data
-            bOutBuffer[16] = ubReadByteCount;
+            bOutBuffer[16] = ubWriteByteCount;
 
             // Write Multiple Register
             // DATA
@@ -651,12 +651,12 @@ namespace ModbusTcpClient
 
             // A Modbus exception reply has the 7-byte header, the function code and an exception
             // code, so fewer than 8 bytes cannot be decoded.
-            if (nrOfRecBytes >= 8)          // min 8 Bytes: Header and exceptions are at least 8 Bytes long
+            if (nrOfRecBytes >= iModbusHeaderPlusFunctionCodeLength) // min 8 Bytes: Header and exceptions are at least 8 Bytes long
             {
                 // the header is always displayed
                 FvDisplayModbusHeader();
 
-                if (bInBuffer[7] == 23)                        // 0x17  Read Multiple Register
+                if (bInBuffer[iPositionFunctionCode] == 23)    // 0x17  Read Multiple Register
                 {
                     if (nrOfRecBytes >= 9)
                     {
@@ -731,7 +731,7 @@ namespace ModbusTcpClient
                         }
                     }
                 }
-                else if (bInBuffer[7] == 151)                  // 0x97   exception
+                else if (bInBuffer[iPositionFunctionCode] == 151) // 0x97   exception
                 {
                     FvDisplayModbusError();
                 }
@@ -747,31 +747,31 @@ namespace ModbusTcpClient
         /////////////////////////////////////////////////////////////////////////////////
         private void FvReadHoldingRegisters0x03()
         {
-            byte ubReadByteCount;                            // number of bytes to read
+            byte ubReadRegisterCount;                        // number of registers to read
 
             // FHPP only
             if (radioButtonFHPPonly.Checked == true)
             {
-                ubReadByteCount      = 8;
+                ubReadRegisterCount  = 8;
             }
             else
             {
-                ubReadByteCount      = 12;
+                ubReadRegisterCount  = 12;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_8_Bytes_In.Checked == true))
             {
-                ubReadByteCount   += 4;
+                ubReadRegisterCount  += 4;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_16_Bytes_In.Checked == true))
             {
-                ubReadByteCount   += 8;
+                ubReadRegisterCount  += 8;
             }
 
             if ((checkBox_FHPP_Plus.Checked == true) && (radioButton_FHPP_Plus_24_Bytes_In.Checked == true))
             {
-                ubReadByteCount   += 12;
+                ubReadRegisterCount  += 12;
             }
 
            // length of datagram
@@ -783,16 +783,16 @@ namespace ModbusTcpClient
 
             // set MBAP header:         
             // HEADER
-            bOutBuffer[5]  = (byte)len1;      // Length of Data = (Wert -6 aus Lenght-Byte)
+            bOutBuffer[iPositionLengthFieldLowerByte] = (byte)len1; // Length of Data = (Wert -6 aus Lenght-Byte)
             // Function Code
-            bOutBuffer[7]  = 0x03;                              // function number 3 for Read Holding Registers
+            bOutBuffer[iPositionFunctionCode] = 0x03;          // function number 3 for Read Holding Registers
             // Read Starting Address
             bOutBuffer[8]  = 0x00;
             bOutBuffer[9]  = 0x00;
             // Quantity to Read
             bOutBuffer[10] = 0x00;
             // The quantity is placed in the low byte only, so it must stay below 256.
-            bOutBuffer[11] = (byte)ubReadByteCount;
+            bOutBuffer[11] = ubReadRegisterCount;
 
             // print out the read and write data in the Text boxes (Read only)
             FvDisplayModbusDataSent(bOutBuffer, length);
@@ -852,12 +852,12 @@ namespace ModbusTcpClient
 
             int itPosi, nextIt;
 
-            if (nrOfRecBytes >= 8)          // min 8 Bytes: Header and exceptions are at least 8 Bytes long
+            if (nrOfRecBytes >= iModbusHeaderPlusFunctionCodeLength) // min 8 Bytes: Header and exceptions are at least 8 Bytes long
             {
                 // the header is always displayed
                 FvDisplayModbusHeader();
 
-                if (bInBuffer[7] == 3)                         // 0x03  Read Holding Registers
+                if (bInBuffer[iPositionFunctionCode] == 3)     // 0x03  Read Holding Registers
                 {
                     if (nrOfRecBytes >= 9)
                     {
@@ -929,7 +929,7 @@ namespace ModbusTcpClient
                         }
                     }
                 }
-                else if (bInBuffer[7] == 131)                  // 0x83 Error Response: exception
+                else if (bInBuffer[iPositionFunctionCode] == 131) // 0x83 Error Response: exception
                 {
                     FvDisplayModbusError();
                 }
@@ -950,15 +950,15 @@ namespace ModbusTcpClient
             uint   ulFpc34;
             uint   ulFpc58;
 
-            ubFpcs = (byte)bInBuffer[iPositionFHPPInStart + 0 + 8 + 8];
+            ubFpcs = bInBuffer[iPositionFHPPInStart + 0 + 8 + 8];
             lbFPCInDataByte1.Text = ubFpcs.ToString() + " (0x" + ubFpcs.ToString("X2") + ")";
-            ubFpc2 = (byte)bInBuffer[iPositionFHPPInStart + 1 + 8 + 8];
+            ubFpc2 = bInBuffer[iPositionFHPPInStart + 1 + 8 + 8];
             lbFPCInDataByte2.Text = ubFpc2.ToString() + " (0x" + ubFpc2.ToString("X2") + ")";
-            ulFpc34 = (uint)((uint)((uint)256 * (uint)bInBuffer[iPositionFHPPInStart + 2 + 8 + 8]) + (uint)((uint)bInBuffer[iPositionFHPPInStart + 3 + 8 + 8]));
+            ulFpc34 = (uint)(256 * bInBuffer[iPositionFHPPInStart + 2 + 8 + 8] + bInBuffer[iPositionFHPPInStart + 3 + 8 + 8]);
             lbFPCInDataByte3to4.Text = ulFpc34.ToString() + " (0x" + ulFpc34.ToString("X4") + ")";
             // The four bytes are joined big-endian. Casting to int then shows negative values
             // correctly, so 0xFFFFFFFB displays as -5.
-            ulFpc58 = (uint)((uint)((uint)16777216 * (uint)bInBuffer[iPositionFHPPInStart + 4 + 8 + 8]) + (uint)(65536 * (uint)bInBuffer[iPositionFHPPInStart + 5 + 8 + 8]) + (uint)((uint)256 * (uint)bInBuffer[iPositionFHPPInStart + 6 + 8 + 8]) + (uint)bInBuffer[iPositionFHPPInStart + 7 + 8 + 8]);
+            ulFpc58 = 16777216u * bInBuffer[iPositionFHPPInStart + 4 + 8 + 8] + 65536u * bInBuffer[iPositionFHPPInStart + 5 + 8 + 8] + 256u * bInBuffer[iPositionFHPPInStart + 6 + 8 + 8] + bInBuffer[iPositionFHPPInStart + 7 + 8 + 8];
             lbFPCInDataByte5to8.Text = ((int)ulFpc58).ToString() + " (0x" + ulFpc58.ToString("X8") + ")";
             
             // FPCS

@@ -22,7 +22,7 @@ namespace ModbusTcpClient
         private System.Windows.Forms.Timer tmrRead;
         private System.Windows.Forms.RadioButton radioButtonFHPPandFPC;
         private System.Windows.Forms.RadioButton radioButtonFHPPonly;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lbFunctionDescription;
         private System.Windows.Forms.NumericUpDown numericPoll;
         private System.Windows.Forms.Button buttonRead;
         private System.Windows.Forms.Label label4;
@@ -307,7 +307,7 @@ namespace ModbusTcpClient
             this.ButtonConnect = new System.Windows.Forms.Button();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.comboBoxFunctionCode = new System.Windows.Forms.ComboBox();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lbFunctionDescription = new System.Windows.Forms.Label();
             this.lbTransactionIdentifier = new System.Windows.Forms.Label();
             this.numericTransactionIdentifier = new System.Windows.Forms.NumericUpDown();
             this.checkBoxIncTransactionIdent = new System.Windows.Forms.CheckBox();
@@ -660,7 +660,7 @@ namespace ModbusTcpClient
             this.ButtonConnect.TabIndex = 4;
             this.ButtonConnect.Text = "Connect";
             this.ButtonConnect.UseVisualStyleBackColor = true;
-            this.ButtonConnect.Click += new System.EventHandler(this.button1_Click);
+            this.ButtonConnect.Click += new System.EventHandler(this.ButtonConnect_Click);
             // 
             // groupBox3
             // 
@@ -677,7 +677,7 @@ namespace ModbusTcpClient
             this.groupBox3.Controls.Add(this.checkBoxIncTransactionIdent);
             this.groupBox3.Controls.Add(this.numericTransactionIdentifier);
             this.groupBox3.Controls.Add(this.lbTransactionIdentifier);
-            this.groupBox3.Controls.Add(this.label3);
+            this.groupBox3.Controls.Add(this.lbFunctionDescription);
             this.groupBox3.Controls.Add(this.comboBoxFunctionCode);
             this.groupBox3.Location = new System.Drawing.Point(12, 98);
             this.groupBox3.Name = "groupBox3";
@@ -702,14 +702,14 @@ namespace ModbusTcpClient
             this.comboBoxFunctionCode.TabIndex = 0;
             this.comboBoxFunctionCode.SelectedIndexChanged += new System.EventHandler(this.comboBoxFunctionCode_SelectedIndexChanged);
             // 
-            // label3
+            // lbFunctionDescription
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(6, 46);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(189, 39);
-            this.label3.TabIndex = 1;
-            this.label3.Text = "Read / Write Multiple Registers\nModbus Function Code: 0x17\nStart Address: 0";
+            this.lbFunctionDescription.AutoSize = true;
+            this.lbFunctionDescription.Location = new System.Drawing.Point(6, 46);
+            this.lbFunctionDescription.Name = "lbFunctionDescription";
+            this.lbFunctionDescription.Size = new System.Drawing.Size(189, 39);
+            this.lbFunctionDescription.TabIndex = 1;
+            this.lbFunctionDescription.Text = "Read / Write Multiple Registers\nModbus Function Code: 0x17\nStart Address: 0";
             // 
             // lbTransactionIdentifier
             // 

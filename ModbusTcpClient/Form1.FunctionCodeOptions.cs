@@ -27,7 +27,7 @@ namespace ModbusTcpClient
             {
                 // Index 0 reads registers from start address 0, so only the request fields Start
                 // Address and Quantity of Registers are shown, plus the input data groups.
-                label3.Text = "Read (Holding) Register\nModbus Function Code: 0x03\nStart Address: 0";
+                lbFunctionDescription.Text = "Read (Holding) Register\nModbus Function Code: 0x03\nStart Address: 0";
 
                 radioButtonFHPPonly.Visible = true;
                 radioButtonFHPPandFPC.Visible = true;
@@ -84,7 +84,7 @@ namespace ModbusTcpClient
             {
                 // Exception status carries no request fields and no process data, so every sent
                 // field and both data groups are hidden and only one received byte is shown.
-                label3.Text = "Read Exception Status\nModbus Function Code: 0x07";
+                lbFunctionDescription.Text = "Read Exception Status\nModbus Function Code: 0x07";
 
                 radioButtonFHPPonly.Visible = false;
                 radioButtonFHPPandFPC.Visible = false;
@@ -131,7 +131,7 @@ namespace ModbusTcpClient
             {
                 // Write Multiple Registers sends address, quantity and byte count ahead of the
                 // output data, and the reply echoes back only address and quantity.
-                label3.Text = "Write Multiple Registers\nModbus Function Code: 0x10\nStart Address: 0";
+                lbFunctionDescription.Text = "Write Multiple Registers\nModbus Function Code: 0x10\nStart Address: 0";
 
                 radioButtonFHPPonly.Visible = true;
                 radioButtonFHPPandFPC.Visible = true;
@@ -187,7 +187,7 @@ namespace ModbusTcpClient
             {
                 // Read / Write Multiple Registers sends both a read block and a write block, so
                 // all five request fields and both the output and input groups are visible.
-                label3.Text = "Read / Write Multiple Registers\nModbus Function Code: 0x17\nStart Address: 0";
+                lbFunctionDescription.Text = "Read / Write Multiple Registers\nModbus Function Code: 0x17\nStart Address: 0";
 
                 radioButtonFHPPonly.Visible = true;
                 radioButtonFHPPandFPC.Visible = true;
@@ -242,7 +242,7 @@ namespace ModbusTcpClient
             {
                 // Device identification uses no process data; the request is built from the MEI
                 // type, the read code and the first object ID chosen in the controls shown below.
-                label3.Text = "Read Device Identification\nModbus Function Code: 0x2B\n";
+                lbFunctionDescription.Text = "Read Device Identification\nModbus Function Code: 0x2B\n";
 
                 radioButtonFHPPonly.Visible = false;
                 radioButtonFHPPandFPC.Visible = false;
@@ -550,14 +550,14 @@ namespace ModbusTcpClient
 
             ubSDIR = sdir;
 
-            Abs = ((sdir & 0x01) == 0x01);
-            Com1 = ((sdir & 0x02) == 0x02);
-            Com2 = ((sdir & 0x04) == 0x04);
-            Cont = ((sdir & 0x08) == 0x08);
-            VLimRel = ((sdir & 0x10) == 0x10);
-            XLim = ((sdir & 0x20) == 0x20);
-            Fast = ((sdir & 0x40) == 0x40);
-            Func = ((sdir & 0x80) == 0x80);
+            Abs = ((sdir & (byte)Bits.ABS) == (byte)Bits.ABS);
+            Com1 = ((sdir & (byte)Bits.COM1) == (byte)Bits.COM1);
+            Com2 = ((sdir & (byte)Bits.COM2) == (byte)Bits.COM2);
+            Cont = ((sdir & (byte)Bits.CONT) == (byte)Bits.CONT);
+            VLimRel = ((sdir & (byte)Bits.VLIM_REL) == (byte)Bits.VLIM_REL);
+            XLim = ((sdir & (byte)Bits.XLIM) == (byte)Bits.XLIM);
+            Fast = ((sdir & (byte)Bits.FAST) == (byte)Bits.FAST);
+            Func = ((sdir & (byte)Bits.FUNC) == (byte)Bits.FUNC);
         }
 
 

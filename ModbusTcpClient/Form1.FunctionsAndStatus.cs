@@ -18,14 +18,14 @@ namespace ModbusTcpClient
         private void FvReadExceptionStatus0x07()
         {
             // The frame is the 7-byte header plus the function code: 8 bytes in all.
-            int outPacketLength = 8;
+            int outPacketLength = iModbusHeaderPlusFunctionCodeLength;
             // The length field counts every byte after itself: unit identifier plus function code,
             // 8 - 6 = 2.
             int messageLength = outPacketLength - 6;
             // Only the low byte of the big-endian length field is written. Byte 4 is left as it
             // is, so this relies on the frame staying under 256 bytes after the header.
-            bOutBuffer[5] = (byte)messageLength;
-            bOutBuffer[7] = 0x07;
+            bOutBuffer[iPositionLengthFieldLowerByte] = (byte)messageLength;
+            bOutBuffer[iPositionFunctionCode] = 0x07;
 
             // Clears the sent-data box so the AddText calls below rebuild it from an empty text.
             FvDisplayModbusDataSent(bOutBuffer, outPacketLength);
@@ -75,13 +75,13 @@ namespace ModbusTcpClient
 
             // Eight bytes are the least that holds a full header plus a function code. A shorter
             // reply only clears the received fields.
-            if (numberOfReceivedBytes >= 8)
+            if (numberOfReceivedBytes >= iModbusHeaderPlusFunctionCodeLength)
             {
                 FvDisplayModbusHeader();
 
                 // A normal reply echoes 0x07 and carries one status byte at offset 8, so at least
                 // 9 bytes are needed.
-                if (bInBuffer[7] == 0x07 && numberOfReceivedBytes >= 9)
+                if (bInBuffer[iPositionFunctionCode] == 0x07 && numberOfReceivedBytes >= 9)
                 {
                     lbMBField1DataReceived.Text = "0x" + bInBuffer[8].ToString("X2") + ": ";
                     cFailure Failure = new cFailure();
@@ -96,7 +96,7 @@ namespace ModbusTcpClient
                         AddText(TextBoxDataReceived, S, FarbeMBField1DataSent);
                     }
                 }
-                else if (bInBuffer[7] == 0x87)
+                else if (bInBuffer[iPositionFunctionCode] == 0x87)
                 {
                     FvDisplayModbusError();
                 }
@@ -113,51 +113,51 @@ namespace ModbusTcpClient
         /// </summary>
         private void FvWriteMultipleRegisters0x10()
         {
-            byte FHPP_data_length;
-            byte FHPP_data_length_with_message_length_and_byte_count;
+            byte FHPP_register_count;
+            byte FHPP_byte_count;
 
             // With FHPP alone there are 8 registers (16 bytes). With FHPP and FPC there are 12
             // registers (24 bytes). Each register is 2 bytes, so the second variable always stays
             // twice the first.
             if (radioButtonFHPPonly.Checked == true)
             {
-                FHPP_data_length = 8;
-                FHPP_data_length_with_message_length_and_byte_count = 16;
+                FHPP_register_count = 8;
+                FHPP_byte_count = 16;
             }
             else
             {
-                FHPP_data_length = 12;
-                FHPP_data_length_with_message_length_and_byte_count = 24;
+                FHPP_register_count = 12;
+                FHPP_byte_count = 24;
             }
             // Each FHPP+ option adds 4, 8 or 12 registers, and twice that in bytes. For example,
             // FHPP only plus 8 bytes out gives 12 registers and 24 data bytes.
             if (checkBox_FHPP_Plus.Checked == true && radioButton_FHPP_Plus_8_Bytes_Out.Checked == true)
             {
-                FHPP_data_length += 4;
-                FHPP_data_length_with_message_length_and_byte_count += 8;
+                FHPP_register_count += 4;
+                FHPP_byte_count += 8;
             }
             // These checks are not exclusive with each other, so they only give a sensible total
             // if the radio buttons allow a single choice.
             if (checkBox_FHPP_Plus.Checked == true && radioButton_FHPP_Plus_16_Bytes_Out.Checked == true)
             {
-                FHPP_data_length += 8;
-                FHPP_data_length_with_message_length_and_byte_count += 16;
+                FHPP_register_count += 8;
+                FHPP_byte_count += 16;
             }
             if (checkBox_FHPP_Plus.Checked == true && radioButton_FHPP_Plus_24_Bytes_Out.Checked == true)
             {
-                FHPP_data_length += 12;
-                FHPP_data_length_with_message_length_and_byte_count += 24;
+                FHPP_register_count += 12;
+                FHPP_byte_count += 24;
             }
             // The 13 covers the 7-byte header, the function code, the 2-byte start address, the
             // 2-byte quantity and the 1-byte count. For example, 16 data bytes give a 29-byte
             // frame, and 24 data bytes give a 37-byte frame.
-            int outPacketLength = 13 + FHPP_data_length_with_message_length_and_byte_count;
+            int outPacketLength = 13 + FHPP_byte_count;
 
             // Everything after the length field. For example, a 29-byte frame gives 23, and a
             // 37-byte frame gives 31. It must stay below 256 because only the low byte is written.
             int messageLength = outPacketLength - 6;
-            bOutBuffer[5] = (byte)messageLength;
-            bOutBuffer[7] = 0x10;
+            bOutBuffer[iPositionLengthFieldLowerByte] = (byte)messageLength;
+            bOutBuffer[iPositionFunctionCode] = 0x10;
 
 
             // Starting address 0x0000, big-endian in bytes 8-9.
@@ -166,9 +166,9 @@ namespace ModbusTcpClient
             // Quantity of registers, big-endian in bytes 10-11. The high byte is always 0, which
             // is enough for the largest case of 24 registers.
             bOutBuffer[10] = 0;
-            bOutBuffer[11] = FHPP_data_length;
+            bOutBuffer[11] = FHPP_register_count;
             // The byte count must equal twice the quantity, or the device rejects the request.
-            bOutBuffer[12] = FHPP_data_length_with_message_length_and_byte_count;
+            bOutBuffer[12] = FHPP_byte_count;
 
 
             
@@ -331,12 +331,12 @@ namespace ModbusTcpClient
             lbNumberOfPacketsReceived.Text = numberOfReceivedPackets.ToString();
             lbNumberOfBytesReceived.Text = numberOfReceivedBytes.ToString();
 
-            if (numberOfReceivedBytes >= 8)
+            if (numberOfReceivedBytes >= iModbusHeaderPlusFunctionCodeLength)
             {
                 FvDisplayModbusHeader();
 
                 // A normal reply echoes the start address and quantity, giving 8 + 4 = 12 bytes.
-                if (bInBuffer[7] == 0x10 && numberOfReceivedBytes >= 12)
+                if (bInBuffer[iPositionFunctionCode] == 0x10 && numberOfReceivedBytes >= 12)
                 {
                     lbMBField1DataReceived.Text = "0x" + ((bInBuffer[8] * 256 + bInBuffer[9]).ToString("X4"));
                     S = bInBuffer[8].ToString("X2") + " " + bInBuffer[9].ToString("X2") + " ";
@@ -350,7 +350,7 @@ namespace ModbusTcpClient
                         AddText(TextBoxDataReceived, S, FarbeMBField2DataSent);
                     }
                 }
-                else if (bInBuffer[7] == 0x90)
+                else if (bInBuffer[iPositionFunctionCode] == 0x90)
                 {
                     FvDisplayModbusError();
                 }
@@ -381,8 +381,8 @@ namespace ModbusTcpClient
             // length field is 5.
             int outPacketLength = 11;
             int messageLength = outPacketLength - 6;
-            bOutBuffer[5] = (byte)messageLength;
-            bOutBuffer[7] = 0x2B;
+            bOutBuffer[iPositionLengthFieldLowerByte] = (byte)messageLength;
+            bOutBuffer[iPositionFunctionCode] = 0x2B;
 
             // 0x0E is the MEI type for reading device identification under function 0x2B.
             bOutBuffer[8] = 0x0E;
@@ -436,13 +436,13 @@ namespace ModbusTcpClient
             lbNumberOfPacketsReceived.Text = numberOfReceivedPackets.ToString();
             lbNumberOfBytesReceived.Text = numberOfReceivedBytes.ToString();
 
-            if (numberOfReceivedBytes >= 8)
+            if (numberOfReceivedBytes >= iModbusHeaderPlusFunctionCodeLength)
             {
                 FvDisplayModbusHeader();
 
                 // The fixed part of a normal reply runs up to the next-object-ID byte at offset
                 // 12, so 13 bytes are needed before offsets 10-12 are read.
-                if (bInBuffer[7] == 0x2B && numberOfReceivedBytes >= 13)
+                if (bInBuffer[iPositionFunctionCode] == 0x2B && numberOfReceivedBytes >= 13)
                 {
                     lbMBField1DataReceived.Text = "0x" + bInBuffer[8].ToString("X2");
                     S = bInBuffer[8].ToString("X2") + " ";
@@ -464,7 +464,7 @@ namespace ModbusTcpClient
                     lbMBField3DataReceived.Text += "Next Object ID: 0x" + bInBuffer[12].ToString("X2") + "\n";
 
                 }
-                else if (bInBuffer[7] == 0xAB)
+                else if (bInBuffer[iPositionFunctionCode] == 0xAB)
                 {
                     FvDisplayModbusError();
                 }
@@ -475,7 +475,7 @@ namespace ModbusTcpClient
             }
             // The object list starts with its count at offset 13. Short replies and exception
             // replies end here.
-            if (numberOfReceivedBytes < 14 || bInBuffer[7] != 0x2B)
+            if (numberOfReceivedBytes < 14 || bInBuffer[iPositionFunctionCode] != 0x2B)
             {
                 return;
             }
@@ -497,18 +497,18 @@ namespace ModbusTcpClient
                     lbMBField3DataReceived.Text += " (" + Identification[objectID] + ")";
                 }
                 lbMBField3DataReceived.Text += ": ";
-                byte objectLenght = bInBuffer[start++];
-                lbMBField3DataReceived.Text += "Object length: " + objectLenght.ToString() + ": ";
+                byte objectLength = bInBuffer[start++];
+                lbMBField3DataReceived.Text += "Object length: " + objectLength.ToString() + ": ";
                 // Stops if the stated length runs past the end of the reply. The ID and length
                 // already added to the text stay in it.
-                if (start + objectLenght > numberOfReceivedBytes)
+                if (start + objectLength > numberOfReceivedBytes)
                 {
                     break;
                 }
                 // Object data is turned into text one byte per character as ASCII. Bytes above
                 // 0x7F come out as '?'.
-                lbMBField3DataReceived.Text += Encoding.ASCII.GetString(bInBuffer, start, objectLenght) + "\n";
-                start += objectLenght;
+                lbMBField3DataReceived.Text += Encoding.ASCII.GetString(bInBuffer, start, objectLength) + "\n";
+                start += objectLength;
 
             }
 
@@ -552,7 +552,7 @@ namespace ModbusTcpClient
                 "Server device failure" // 0x04
             };
 
-            byte exceptionCode = bInBuffer[8];
+            byte exceptionCode = bInBuffer[iPosExceptionCode];
             lbFunctionCodeReceived.Text = "0x" + bInBuffer[7].ToString("X2") + " Error! Exception Code: 0x" + exceptionCode.ToString("X2");
             // Codes above 0x04 show only their number.
             if (exceptionCode < ExceptionCodes.Length)

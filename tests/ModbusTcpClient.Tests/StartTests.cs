@@ -12,7 +12,7 @@ namespace ModbusTcpClient.Tests
             using (var ui = new Ui())
             {
                 Assert.Equal(3, ui.Read(() => ui.Get<ComboBox>("comboBoxFunctionCode").SelectedIndex));
-                Assert.Contains("0x17", ui.Text("label3"));
+                Assert.Contains("0x17", ui.Text("lbFunctionDescription"));
                 Assert.EndsWith("OPM=0: Record Selection", ui.Text("lbCCON"));
                 Assert.True(ui.Read(() => ui.Get<NumericUpDown>("numericRecordSetNumber").Visible));
                 Assert.False(ui.Read(() => ui.Get<CheckBox>("cbCDIR_B0_Abs").Visible));
