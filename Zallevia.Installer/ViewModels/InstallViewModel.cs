@@ -49,7 +49,7 @@ namespace Zallevia.Installer.ViewModels
             {
                 // Recomputed from CurrentInstallState on every read, so a value assigned through
                 // the setter lasts only until the next get.
-                _initialCanInstall = CurrentInstallState == InstallState.NotPresent ? true : false;
+                _initialCanInstall = CurrentInstallState == InstallState.NotPresent;
                 return _initialCanInstall;
             }
             set
@@ -203,7 +203,7 @@ namespace Zallevia.Installer.ViewModels
                     language = "en";
                 // The HTML file is handed to the shell, so it opens in whatever program is
                 // registered for .html.
-                Process.Start(@Path.Combine(assemblyPath, "license." + language + ".html"));
+                Process.Start(Path.Combine(assemblyPath, "license." + language + ".html"));
             }
             else //error checking
                 MessageBox.Show("No license file found!");

@@ -47,7 +47,7 @@ namespace Zallevia.Installer.ViewModels
             {
                 // Recomputed from CurrentInstallState on each read. The second button shows only
                 // while the package is Present.
-                _isSecondButtonVisible = CurrentInstallState == InstallState.Present ? true : false;
+                _isSecondButtonVisible = CurrentInstallState == InstallState.Present;
                 return _isSecondButtonVisible;
             }
             set

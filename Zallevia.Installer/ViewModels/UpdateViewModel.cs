@@ -34,7 +34,7 @@ namespace Zallevia.Installer.ViewModels
         {
             get
             {
-                _isSecondButtonVisible = CurrentInstallState == InstallState.Present ? true : false;
+                _isSecondButtonVisible = CurrentInstallState == InstallState.Present;
                 return _isSecondButtonVisible;
             }
             set
