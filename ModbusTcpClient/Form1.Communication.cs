@@ -41,7 +41,7 @@ namespace ModbusTcpClient
             InitializeComponent();
 
             // Show Version Number in Windows Title
-            this.Text += " V" + this.ProductVersion.ToString();
+            this.Text += " V" + this.ProductVersion;
 
             // Set Color of the Labels
             lbTransactionIdentifierSent.BackColor = FarbeTransactionIdentifierSent;
@@ -528,9 +528,9 @@ namespace ModbusTcpClient
                 // ist i.d.R. negativ
                 if (numFPCByte5to8.Value < 0)
                 {
-                    // For negative inputs this reduces to (uint)value, the two's-complement
-                    // pattern. For example, -5 gives 0xFFFFFFFB.
-                    ulTemp = (uint)(-1 - (-1 * (int)numFPCByte5to8.Value) + 1);
+                    // The cast through int gives the two's-complement pattern. For example, -5
+                    // gives 0xFFFFFFFB.
+                    ulTemp = (uint)(int)numFPCByte5to8.Value;
                 }
                 else 
                 {
